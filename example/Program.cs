@@ -23,9 +23,10 @@ namespace AUPloadUniversal.Example
             Console.WriteLine("ToXml(-1):\n" + skol.ToXml(-1));
             Console.WriteLine("ToXml(60): " + skol.ToXml(60));
 
-            Console.WriteLine("AssForSKOL as BSON: " + skol.ToBsonDocument().ToJson());
+            BsonDocument skolDoc = skol.ToBsonDocument();
+            Console.WriteLine("AssForSKOL as BSON: " + skolDoc.ToJson());
             Console.WriteLine("AssortmentItemData as BSON: " + item.ToBsonDocument().ToJson());
-            AssForSKOL back = BsonSerializer.Deserialize<AssForSKOL>(skol.ToBsonDocument());
+            AssForSKOL back = BsonSerializer.Deserialize<AssForSKOL>(skolDoc);
             Console.WriteLine("AssForSKOL read back: " + back.Name + ", qty " + back.Quantity + ", location " + back.Location
                 + ", best before " + back.BestBefore + ", form " + back.dosage_custom.form);
 
@@ -37,8 +38,9 @@ namespace AUPloadUniversal.Example
                 + (fdBack.PharmPackId ?? "(null)") + ", price " + fdBack.SellingPrice);
 
             APIRequestAss request = new APIRequestAss { Lass = new List<AssortmentItemData> { item, skol }, key = "k1", authkey = "a1" };
-            Console.WriteLine("APIRequestAss as BSON: " + request.ToBsonDocument().ToJson());
-            APIRequestAss requestBack = BsonSerializer.Deserialize<APIRequestAss>(request.ToBsonDocument());
+            BsonDocument requestDoc = request.ToBsonDocument();
+            Console.WriteLine("APIRequestAss as BSON: " + requestDoc.ToJson());
+            APIRequestAss requestBack = BsonSerializer.Deserialize<APIRequestAss>(requestDoc);
             Console.WriteLine("APIRequestAss read back: " + requestBack.Lass.Count + " items, key " + requestBack.key
                 + ", second item " + requestBack.Lass[1].GetType().Name);
         }
