@@ -18,7 +18,7 @@ namespace AUPloadUniversal.Tests
         }
 
         [Fact]
-        public void J1_CompletePositionPassesAndIncompleteFails()
+        public void CompletePositionPassesAndIncompleteFails()
         {
             Assert.True(FullSkol().IsRequiredDataExists());
             Assert.False(new AssortmentItemData { Name = "Aspirin" }.IsRequiredDataExists());
@@ -26,7 +26,7 @@ namespace AUPloadUniversal.Tests
         }
 
         [Fact]
-        public void J2_ToXmlWritesTheRuntimeClassWithDerivedMembers()
+        public void ToXmlWritesTheRuntimeClassWithDerivedMembers()
         {
             XElement root = XDocument.Parse(FullSkol().ToXml(-1)).Root;
             Assert.Equal("AssForSKOL", root.Name.LocalName);
@@ -36,7 +36,7 @@ namespace AUPloadUniversal.Tests
         }
 
         [Fact]
-        public void J3_PositionMapsToBsonNamesAndBack()
+        public void PositionMapsToBsonNamesAndBack()
         {
             BsonDocument doc = FullSkol().ToBsonDocument();
             Assert.Equal("FP-1", doc["fp_id"].AsString);
@@ -62,7 +62,7 @@ namespace AUPloadUniversal.Tests
         }
 
         [Fact]
-        public void J4_BatchesGoThroughBsonWhole()
+        public void BatchesGoThroughBsonWhole()
         {
             APIRequestAss request = new APIRequestAss { key = "k", authkey = "a", Lass = new List<AssortmentItemData> {
                 new AssortmentItemData { TradeName = "Paracetamol", Quantity = 3 }, FullSkol() } };
